@@ -1,0 +1,347 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Reflection;
+using System.IO;
+using System.Diagnostics;
+
+namespace ObriRex.Navigator.Design
+{
+	/// <summary>
+	/// Hidden from the toolbox and the designer surface; it is hosted only by code that calls Init.
+	/// </summary>
+	[DesignTimeVisible(false), ToolboxItem(false)]
+	internal class aboutAbout : UserControl
+	{
+		private System.Windows.Forms.Label label12;
+		internal System.Windows.Forms.LinkLabel LinkLabel1;
+		internal System.Windows.Forms.Label Label1;
+		internal System.Windows.Forms.Label Label2;
+		internal System.Windows.Forms.Label Label3;
+		internal System.Windows.Forms.Label Label6;
+		internal System.Windows.Forms.Label Label9;
+		internal System.Windows.Forms.Label lblLicensedName;
+		internal System.Windows.Forms.Label lblLicensedCompany;
+		internal System.Windows.Forms.LinkLabel lnkNewerVersion;
+		internal System.Windows.Forms.Label lblTrialExpired;
+		internal System.Windows.Forms.Label lblRecentVersion;
+		internal System.Windows.Forms.Label lblCurrentVersion;
+		private System.ComponentModel.Container components = null;
+
+		public aboutAbout()
+		{
+			// This call is required by the Windows Form Designer.
+			InitializeComponent();
+
+			// Placeholder shown until Init replaces it with the real file version.
+			lblCurrentVersion.Text = "Connecting...";
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				if (components!=null)
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose(disposing);
+		}
+
+		//Required by the Windows Form Designer
+		#region Component Designer generated code
+		private void InitializeComponent()
+		{
+			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(aboutAbout));
+			this.label12 = new System.Windows.Forms.Label();
+			this.LinkLabel1 = new System.Windows.Forms.LinkLabel();
+			this.Label1 = new System.Windows.Forms.Label();
+			this.Label2 = new System.Windows.Forms.Label();
+			this.Label3 = new System.Windows.Forms.Label();
+			this.lblCurrentVersion = new System.Windows.Forms.Label();
+			this.Label6 = new System.Windows.Forms.Label();
+			this.lblLicensedName = new System.Windows.Forms.Label();
+			this.lblLicensedCompany = new System.Windows.Forms.Label();
+			this.Label9 = new System.Windows.Forms.Label();
+			this.lblRecentVersion = new System.Windows.Forms.Label();
+			this.lnkNewerVersion = new System.Windows.Forms.LinkLabel();
+			this.lblTrialExpired = new System.Windows.Forms.Label();
+			this.SuspendLayout();
+			// 
+			// label12
+			// 
+			this.label12.BackColor = System.Drawing.Color.Transparent;
+			this.label12.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.label12.ForeColor = System.Drawing.Color.Gold;
+			this.label12.Location = new System.Drawing.Point(352, 340);
+			this.label12.Name = "label12";
+			this.label12.Size = new System.Drawing.Size(12, 12);
+			this.label12.TabIndex = 102;
+			this.label12.Text = "::";
+			// 
+			// LinkLabel1
+			// 
+			this.LinkLabel1.ActiveLinkColor = System.Drawing.Color.White;
+			this.LinkLabel1.BackColor = System.Drawing.Color.Transparent;
+			this.LinkLabel1.Font = new System.Drawing.Font("Arial", 8.25F);
+			this.LinkLabel1.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
+			this.LinkLabel1.LinkColor = System.Drawing.Color.Gold;
+			this.LinkLabel1.Location = new System.Drawing.Point(364, 340);
+			this.LinkLabel1.Name = "LinkLabel1";
+			this.LinkLabel1.Size = new System.Drawing.Size(168, 13);
+			this.LinkLabel1.TabIndex = 100;
+			this.LinkLabel1.TabStop = true;
+			this.LinkLabel1.Text = "Visit www.components-vendor.example";
+			this.LinkLabel1.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.LinkLabel1.VisitedLinkColor = System.Drawing.Color.White;
+			this.LinkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LinkLabel1_LinkClicked);
+			// 
+			// Label1
+			// 
+			this.Label1.BackColor = System.Drawing.Color.Transparent;
+			this.Label1.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.Label1.ForeColor = System.Drawing.Color.White;
+			this.Label1.Location = new System.Drawing.Point(17, 119);
+			this.Label1.Name = "Label1";
+			this.Label1.Size = new System.Drawing.Size(161, 24);
+			this.Label1.TabIndex = 97;
+			this.Label1.Text = "ObriRex";
+			// 
+			// Label2
+			// 
+			this.Label2.BackColor = System.Drawing.Color.Transparent;
+			this.Label2.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.Label2.ForeColor = System.Drawing.Color.White;
+			this.Label2.Location = new System.Drawing.Point(173, 119);
+			this.Label2.Name = "Label2";
+			this.Label2.Size = new System.Drawing.Size(145, 24);
+			this.Label2.TabIndex = 96;
+			this.Label2.Text = "Navigators";
+			// 
+			// Label3
+			// 
+			this.Label3.BackColor = System.Drawing.Color.Transparent;
+			this.Label3.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.Label3.ForeColor = System.Drawing.Color.Silver;
+			this.Label3.Location = new System.Drawing.Point(17, 143);
+			this.Label3.Name = "Label3";
+			this.Label3.Size = new System.Drawing.Size(485, 17);
+			this.Label3.TabIndex = 98;
+			this.Label3.Text = "Set of components for creating user interface navigation in Office 2007 style";
+			// 
+			// lblCurrentVersion
+			// 
+			this.lblCurrentVersion.BackColor = System.Drawing.Color.Transparent;
+			this.lblCurrentVersion.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
+			this.lblCurrentVersion.ForeColor = System.Drawing.Color.White;
+			this.lblCurrentVersion.Location = new System.Drawing.Point(17, 177);
+			this.lblCurrentVersion.Name = "lblCurrentVersion";
+			this.lblCurrentVersion.Size = new System.Drawing.Size(363, 17);
+			this.lblCurrentVersion.TabIndex = 92;
+			this.lblCurrentVersion.Text = "Version 1.0.306 (12.02.2007)";
+			// 
+			// Label6
+			// 
+			this.Label6.BackColor = System.Drawing.Color.Transparent;
+			this.Label6.Font = new System.Drawing.Font("Arial", 9F);
+			this.Label6.ForeColor = System.Drawing.Color.Silver;
+			this.Label6.Location = new System.Drawing.Point(17, 233);
+			this.Label6.Name = "Label6";
+			this.Label6.Size = new System.Drawing.Size(363, 17);
+			this.Label6.TabIndex = 91;
+			this.Label6.Text = "This product is licensed to:";
+			// 
+			// lblLicensedName
+			// 
+			this.lblLicensedName.BackColor = System.Drawing.Color.Transparent;
+			this.lblLicensedName.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
+			this.lblLicensedName.ForeColor = System.Drawing.Color.White;
+			this.lblLicensedName.Location = new System.Drawing.Point(17, 249);
+			this.lblLicensedName.Name = "lblLicensedName";
+			this.lblLicensedName.Size = new System.Drawing.Size(507, 17);
+			this.lblLicensedName.TabIndex = 93;
+			// 
+			// lblLicensedCompany
+			// 
+			this.lblLicensedCompany.BackColor = System.Drawing.Color.Transparent;
+			this.lblLicensedCompany.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
+			this.lblLicensedCompany.ForeColor = System.Drawing.Color.White;
+			this.lblLicensedCompany.Location = new System.Drawing.Point(17, 269);
+			this.lblLicensedCompany.Name = "lblLicensedCompany";
+			this.lblLicensedCompany.Size = new System.Drawing.Size(507, 17);
+			this.lblLicensedCompany.TabIndex = 95;
+			// 
+			// Label9
+			// 
+			this.Label9.BackColor = System.Drawing.Color.Transparent;
+			this.Label9.Font = new System.Drawing.Font("Arial", 8.25F);
+			this.Label9.ForeColor = System.Drawing.Color.Silver;
+			this.Label9.Location = new System.Drawing.Point(17, 340);
+			this.Label9.Name = "Label9";
+			this.Label9.Size = new System.Drawing.Size(296, 17);
+			this.Label9.TabIndex = 94;
+			this.Label9.Text = "Copyright ©2007 ObriRex. All rights reserved.";
+			// 
+			// lblRecentVersion
+			// 
+			this.lblRecentVersion.BackColor = System.Drawing.Color.Transparent;
+			this.lblRecentVersion.Font = new System.Drawing.Font("Arial", 9F);
+			this.lblRecentVersion.ForeColor = System.Drawing.Color.Silver;
+			this.lblRecentVersion.Location = new System.Drawing.Point(17, 193);
+			this.lblRecentVersion.Name = "lblRecentVersion";
+			this.lblRecentVersion.Size = new System.Drawing.Size(465, 17);
+			this.lblRecentVersion.TabIndex = 99;
+			this.lblRecentVersion.Text = "You have the most recent version. No update is necessary.";
+			this.lblRecentVersion.Visible = false;
+			// 
+			// lnkNewerVersion
+			// 
+			this.lnkNewerVersion.ActiveLinkColor = System.Drawing.Color.Khaki;
+			this.lnkNewerVersion.BackColor = System.Drawing.Color.Transparent;
+			this.lnkNewerVersion.Font = new System.Drawing.Font("Arial", 9F);
+			this.lnkNewerVersion.ForeColor = System.Drawing.Color.Gold;
+			this.lnkNewerVersion.LinkArea = new System.Windows.Forms.LinkArea(0, 100);
+			this.lnkNewerVersion.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
+			this.lnkNewerVersion.LinkColor = System.Drawing.Color.Gold;
+			this.lnkNewerVersion.Location = new System.Drawing.Point(17, 193);
+			this.lnkNewerVersion.Name = "lnkNewerVersion";
+			this.lnkNewerVersion.Size = new System.Drawing.Size(520, 16);
+			this.lnkNewerVersion.TabIndex = 101;
+			this.lnkNewerVersion.TabStop = true;
+			this.lnkNewerVersion.Text = "New version 1.1.1234 is available. Click here to download update.";
+			this.lnkNewerVersion.VisitedLinkColor = System.Drawing.Color.White;
+			this.lnkNewerVersion.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkNewerVersion_LinkClicked);
+			// 
+			// lblTrialExpired
+			// 
+			this.lblTrialExpired.BackColor = System.Drawing.Color.Transparent;
+			this.lblTrialExpired.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
+			this.lblTrialExpired.ForeColor = System.Drawing.Color.Brown;
+			this.lblTrialExpired.Location = new System.Drawing.Point(33, 249);
+			this.lblTrialExpired.Name = "lblTrialExpired";
+			this.lblTrialExpired.Size = new System.Drawing.Size(496, 17);
+			this.lblTrialExpired.TabIndex = 103;
+			this.lblTrialExpired.Text = "Your trial version expired. Please purchase the full product license.";
+			// 
+			// aboutAbout
+			// 
+			this.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("$this.BackgroundImage")));
+			this.Controls.Add(this.lblTrialExpired);
+			this.Controls.Add(this.label12);
+			this.Controls.Add(this.LinkLabel1);
+			this.Controls.Add(this.Label1);
+			this.Controls.Add(this.Label2);
+			this.Controls.Add(this.Label3);
+			this.Controls.Add(this.lblCurrentVersion);
+			this.Controls.Add(this.Label6);
+			this.Controls.Add(this.lblLicensedName);
+			this.Controls.Add(this.lblLicensedCompany);
+			this.Controls.Add(this.Label9);
+			this.Controls.Add(this.lblRecentVersion);
+			this.Controls.Add(this.lnkNewerVersion);
+			this.Name = "aboutAbout";
+			this.Size = new System.Drawing.Size(552, 400);
+			this.ResumeLayout(false);
+
+		}
+		#endregion
+
+		/// <summary>
+		/// Fills the panel from the installed assembly and the update data passed in; only
+		/// currentVersion and releaseDate are read here.
+		/// </summary>
+		internal void Init(string currentVersion, string releaseDate, string productNews, string productNewsUrl, string specialOfferLong, string specialOfferUrl)
+		{
+			Assembly a = Assembly.GetExecutingAssembly();
+			FileVersionInfo myFileInfo = FileVersionInfo.GetVersionInfo(a.Location);
+			FileInfo currentAssemblyInfo = new FileInfo(a.Location);
+			string assemblyFileVersion = myFileInfo.FileVersion.Substring(0, myFileInfo.FileVersion.Length - 2) + " (" + currentAssemblyInfo.CreationTime.ToString("d") + ")";
+			lblRecentVersion.Visible = true;
+			lblCurrentVersion.Text = "Version: " + assemblyFileVersion;
+
+			// A null or empty currentVersion skips the update check and leaves the "most recent
+			// version" message shown.
+			if (currentVersion != string.Empty
+				&& currentVersion != null)
+			{
+				// releaseDate must be exactly "dd.MM.yyyy", for example "12.02.2007"; any other
+				// form throws FormatException.
+				DateTime dtRelease = DateTime.ParseExact(releaseDate, "dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture);
+				string newerVersion = currentVersion + " (" + dtRelease.ToString("d") + ")";
+				// Both strings format their dates with the same "d" pattern, so an equal version
+				// and date compare equal.
+				if (newerVersion != assemblyFileVersion)
+				{
+					// The newer link is offered only when the local file was created before the
+					// release date, so a rebuilt local copy does not report itself as outdated.
+					if (currentAssemblyInfo.CreationTime.Ticks < dtRelease.Ticks)
+					{
+						lblRecentVersion.Visible = false;
+						lnkNewerVersion.Visible = true;
+						lnkNewerVersion.Text = "There is a newer version " + newerVersion + " available. Click here to download.";
+					}
+				}
+			}
+
+			// The three branches cover every case: trial with days left, trial with zero or
+			// negative days, and licensed.
+			if (RuntimeEngine.IsEval
+				&& RuntimeEngine.TrialDaysLeft > 0)
+			{
+				lblLicensedName.Text = "Trial Version";
+				lblLicensedCompany.Visible = true;
+				lblLicensedCompany.Text = RuntimeEngine.TrialDaysLeft.ToString() + " days left";
+				lblTrialExpired.Visible = false;
+			}
+			else if (RuntimeEngine.IsEval
+				&& RuntimeEngine.TrialDaysLeft <= 0)
+			{
+				// With an expired trial, only the expired message is visible in place of the name
+				// and company lines.
+				lblLicensedName.Visible = false;
+				lblLicensedCompany.Visible = false;
+				lblTrialExpired.Visible = true;
+			}
+			else if (!RuntimeEngine.IsEval)
+			{
+				lblLicensedName.Text = "Licensed Version";
+				lblLicensedName.Visible = true;
+				lblLicensedCompany.Text = RuntimeEngine.GetPublicRuntimeKey();
+				lblLicensedCompany.Visible = true;
+				lblTrialExpired.Visible = false;
+				// The registry values, when present, replace the runtime key set above; an
+				// exception from the read is swallowed, so the panel shows the defaults set above.
+				try
+				{
+					Microsoft.Win32.RegistryKey rk = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\ObriRex\Components\ActionSetNavigators_VS2005");
+					// "as string" yields null for a value that is not a string, which leaves the
+					// label empty.
+					lblLicensedName.Text = rk.GetValue("UserName") as string;
+					lblLicensedCompany.Text = rk.GetValue("CompanyName") as string;
+				}
+				catch
+				{
+				}
+			}
+		}
+
+		private void LinkLabel1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+		{
+			System.Diagnostics.Process.Start("iexplore.exe", "http://www.components-vendor.example/links/product.aspx?id=NAV&ref=Doc");
+		}
+
+		private void lnkNewerVersion_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+		{
+			System.Diagnostics.Process.Start("iexplore.exe", "http://www.components-vendor.example/links/download.aspx?id=NAV&ref=Doc");
+		}
+
+		private void lnkDownloadUpdate_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+		{
+			System.Diagnostics.Process.Start("iexplore.exe", "http://www.components-vendor.example/links/download.aspx?id=NAV&ref=Doc");
+		}
+	}
+}

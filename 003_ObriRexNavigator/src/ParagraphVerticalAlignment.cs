@@ -1,0 +1,11 @@
+namespace ObriRex.Navigator {
+  internal enum ParagraphVerticalAlignment {
+    /// <summary>
+    /// Vertical counterpart to ParagraphAlignment, without a Full option.
+    /// </summary>
+    Top,
+    Center,
+    Bottom
+  }
+
+}
