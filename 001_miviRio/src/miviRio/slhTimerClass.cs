@@ -60,5 +60,7 @@ namespace miviRio {
         [DispId(1610809347)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void PulseTimer();
+        
+        public virtual extern event __slhTimer_ThatTimeEventHandler ThatTime;
     }
 }
