@@ -6,7 +6,7 @@ namespace VBTablet
     /// own sink helper with its own Advise cookie, and m_aEventSinkHelpers holds those helpers so
     /// each can be unadvised later.
     /// </summary>
-    internal sealed class __Tablet_EventProvider : System.IDisposable, __Tablet_Event
+    internal sealed partial class __Tablet_EventProvider : System.IDisposable, __Tablet_Event
     {
         
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;

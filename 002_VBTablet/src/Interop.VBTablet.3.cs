@@ -70,5 +70,13 @@ namespace VBTablet
         [DispId(0x6003000e)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object GetExtensionData([In, Out] ref short numBytes);
+        public virtual extern event __Tablet_PacketArrivalEventHandler PacketArrival;
+        public virtual extern event __Tablet_ProximityChangeEventHandler ProximityChange;
+        public virtual extern event __Tablet_ContextRepositionedEventHandler ContextRepositioned;
+        public virtual extern event __Tablet_CursorChangeEventHandler CursorChange;
+        public virtual extern event __Tablet_InfoChangeEventHandler InfoChange;
+        public virtual extern event __Tablet_ContextUpdatedEventHandler ContextUpdated;
+        public virtual extern event __Tablet_ContextOpenedEventHandler ContextOpened;
+        public virtual extern event __Tablet_ContextClosedEventHandler ContextClosed;
     }
 }

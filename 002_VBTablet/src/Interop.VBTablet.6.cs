@@ -17,7 +17,7 @@ public interface TabletCursor
     /// crosses as an interface pointer, not as a copied value.
     /// </summary>
     [System.Runtime.InteropServices.DispIdAttribute(1073938432)]
-    VBTablet.TabletDeviceMask AvailableData
+    VBTablet.TabletContextMask AvailableData
     {
         // InternalCall accessors have no managed body; the runtime forwards each call to the
         // native object.
@@ -34,7 +34,7 @@ public interface TabletCursor
     }
     
     [System.Runtime.InteropServices.DispIdAttribute(1073938433)]
-    VBTablet.TabletDeviceMask MinAggregateData
+    VBTablet.TabletContextMask MinAggregateData
     {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1073938433)]

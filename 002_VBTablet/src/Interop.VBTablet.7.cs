@@ -86,7 +86,7 @@ namespace VBTablet
     {
         
         [DispId(1073938438)]
-        TabletDeviceMask OrMask
+        TabletContextMask OrMask
         {
             [DispId(1073938438)]
             [MethodImpl(MethodImplOptions.InternalCall)]
