@@ -10,7 +10,7 @@ namespace ObriRex.Navigator.Common
 	/// The design-time functionality of other visual parts are defined here.
 	/// </summary>
 	[ToolboxItem(false), DesignTimeVisible(false)]
-	internal class BaseControl : Control
+	public class BaseControl : Control
 	{
 		#region fields
 
@@ -442,8 +442,8 @@ namespace ObriRex.Navigator.Common
 
 				Image img =
 					(IsRestoreBtn) ?
-						VisualManager.Instance.GetImage(ImageTarget.NavigatorRestoreNormal) :
-						VisualManager.Instance.GetImage(ImageTarget.NavigatorMinimalizeNormal);
+						VisualManager.Instance.GetImage(ImageTarget.NavigatorRestoreArrow) :
+						VisualManager.Instance.GetImage(ImageTarget.NavigatorMinimizeArrow);
 
 				e.Graphics.DrawImage(
 					img,
@@ -468,7 +468,7 @@ namespace ObriRex.Navigator.Common
 				}
 			}
 
-			internal Padding TransparentPadding
+			internal override Padding TransparentPadding
 			{
 				get
 				{
