@@ -49,14 +49,15 @@ namespace Stubs
 		public void Get_PadType2(ref object PadName, ref short PadType, ref short PadSubType, ref short HasLCD, ref short HasPressure, ref short comport, ref short zLibCompression)
 		{
 			Get_PadType(ref PadName, ref PadType, ref PadSubType, ref HasLCD, ref HasPressure, ref comport);
-			zLibCompression = GetShort(PadKey(PadId(PadName), "ZLibCompression"));
+			zLibCompression = GetShort(PadKey(FindPad(PadName as string), "ZLibCompression"));
 		}
 
 		public void Get_PadType3(ref object PadName, ref short PadType, ref short PadSubType, ref short HasLCD, ref short HasPressure, ref short comport, ref string IPAddress, ref short IPPort)
 		{
 			Get_PadType(ref PadName, ref PadType, ref PadSubType, ref HasLCD, ref HasPressure, ref comport);
-			IPAddress = Get(PadKey(PadId(PadName), "IPAddress"));
-			IPPort = GetShort(PadKey(PadId(PadName), "IPPort"));
+			int id = FindPad(PadName as string);
+			IPAddress = Get(PadKey(id, "IPAddress"));
+			IPPort = GetShort(PadKey(id, "IPPort"));
 		}
 
 		public void Get_VBSPadType(ref object PadName, ref object PadType, ref object PadSubType, ref object HasLCD, ref object HasPressure, ref object comport)
@@ -260,7 +261,8 @@ namespace Stubs
 
 		private int FindPad(string name)
 		{
-			for (int id = 1; id <= PadCount; id++)
+			int count = PadCount;
+			for (int id = 1; id <= count; id++)
 			{
 				if (Get(PadKey(id, "Name")) == name)
 					return id;
