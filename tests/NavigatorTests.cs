@@ -263,7 +263,7 @@ namespace Libraries.Tests
 				using (Show(navigator))
 				{
 					TreeStyle style = group.TreeStyle;
-					style.Navigator = navigator;
+					Assert.Same(navigator, style.Navigator);
 					Assert.Same(navigator, style.NodeStyle.Navigator);
 					Assert.Same(navigator, navigator.TreeStyle.Navigator);
 					int groupDrawn = 0, navigatorDrawn = 0;
@@ -362,12 +362,53 @@ namespace Libraries.Tests
 					{
 						aboutAbout about = ShowAbout(form, version, "01.01.2007");
 						Assert.True(about.lblRecentVersion.Visible);
-						Assert.DoesNotContain("There is a newer version", about.lnkNewerVersion.Text);
+						Assert.False(about.lnkNewerVersion.Visible);
 					}
 				}
 				using (Form form = new Form())
 					Assert.Throws<FormatException>(() => ShowAbout(form, "9.9.9", "2007-01-01"));
 			});
+		}
+
+		[Fact]
+		public void TrialIsOverForAnUnreadableOrFutureRecordAndStartsWhenNoneIs()
+		{
+			Func<DateTime, string> day = date => date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+			Func<object, object> record = value =>
+			{
+				using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"SOFTWARE\ObriRex\Components\ActionSetNavigators_VS2005"))
+				{
+					object recorded = key.GetValue("FirstUse");
+					if (value == null)
+						key.DeleteValue("FirstUse", false);
+					else
+						key.SetValue("FirstUse", value);
+					return recorded;
+				}
+			};
+			object firstRecorded = record("garbage");
+			try
+			{
+				UiThread.Run(() =>
+				{
+					foreach (string firstUse in new[] { "garbage", day(DateTime.Today.AddDays(100)) })
+					{
+						record(firstUse);
+						Assert.Equal(0, RuntimeEngine.TrialDaysLeft);
+						using (Form form = new Form())
+							Assert.True(ShowAbout(form, null, null).lblTrialExpired.Visible);
+					}
+					record(day(DateTime.Today.AddDays(-31)));
+					Assert.Equal(-1, RuntimeEngine.TrialDaysLeft);
+					record(null);
+					Assert.Equal(30, RuntimeEngine.TrialDaysLeft);
+					Assert.Equal(day(DateTime.Today), record(day(DateTime.Today)));
+				});
+			}
+			finally
+			{
+				record(firstRecorded);
+			}
 		}
 
 		[Fact]

@@ -42,6 +42,14 @@ namespace ObriRex.Navigator
 			}
 		}
 
+		protected override void OnControlAdded(ControlEventArgs e)
+		{
+			Group group = e.Control as Group;
+			if (group != null)
+				group.TreeStyle.Navigator = this;
+			base.OnControlAdded(e);
+		}
+
 		protected override void OnLayout(LayoutEventArgs levent)
 		{
 			m_minBtn.Location = new Point(this.Width - m_minBtn.Width - 4, 4);

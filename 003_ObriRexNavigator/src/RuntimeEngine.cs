@@ -30,7 +30,8 @@ namespace ObriRex.Navigator
 		{
 			get
 			{
-				return TrialPeriod - (DateTime.Today - FirstUse).Days;
+				DateTime? firstUse = FirstUse;
+				return firstUse.HasValue ? TrialPeriod - (DateTime.Today - firstUse.Value).Days : 0;
 			}
 		}
 
@@ -40,23 +41,29 @@ namespace ObriRex.Navigator
 		}
 
 		/// <summary>
-		/// The recorded day of first use; today is recorded when none is. A recorded day later
-		/// than today counts as today, so moving it forward never lengthens the trial.
+		/// The recorded day of first use; today is recorded when none is. A recorded value that
+		/// cannot be read, or a day later than today, gives null: the trial is over.
 		/// </summary>
-		private static DateTime FirstUse
+		private static DateTime? FirstUse
 		{
 			get
 			{
 				using (RegistryKey key = Registry.CurrentUser.CreateSubKey(KeyName))
 				{
-					DateTime firstUse;
-					if (!DateTime.TryParseExact(key.GetValue(FirstUseValue) as string, "yyyy-MM-dd",
-						CultureInfo.InvariantCulture, DateTimeStyles.None, out firstUse))
+					object recorded = key.GetValue(FirstUseValue);
+					if (recorded == null)
 					{
-						firstUse = DateTime.Today;
-						key.SetValue(FirstUseValue, firstUse.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
+						key.SetValue(FirstUseValue, DateTime.Today.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
+						return DateTime.Today;
 					}
-					return firstUse > DateTime.Today ? DateTime.Today : firstUse;
+					DateTime firstUse;
+					if (!DateTime.TryParseExact(recorded as string, "yyyy-MM-dd",
+						CultureInfo.InvariantCulture, DateTimeStyles.None, out firstUse)
+						|| firstUse > DateTime.Today)
+					{
+						return null;
+					}
+					return firstUse;
 				}
 			}
 		}

@@ -261,6 +261,7 @@ namespace ObriRex.Navigator.Design
 			FileInfo currentAssemblyInfo = new FileInfo(a.Location);
 			string assemblyFileVersion = myFileInfo.FileVersion.Substring(0, myFileInfo.FileVersion.Length - 2) + " (" + currentAssemblyInfo.CreationTime.ToString("d") + ")";
 			lblRecentVersion.Visible = true;
+			lnkNewerVersion.Visible = false;
 			lblCurrentVersion.Text = "Version: " + assemblyFileVersion;
 
 			// A null or empty currentVersion skips the update check and leaves the "most recent
