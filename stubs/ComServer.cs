@@ -164,7 +164,7 @@ namespace Stubs
 		public Guid Iid { get; private set; }
 
 		/// <summary>
-		/// The advised sinks, in the order they were advised.
+		/// The advised sinks, in no set order: a slot freed by Unadvise is used again.
 		/// </summary>
 		public object[] Sinks
 		{

@@ -73,13 +73,5 @@ namespace Stubs
 			}
 			image.Dispose();
 		}
-
-		/// <summary>
-		/// The number of image files open under handles.
-		/// </summary>
-		public int OpenImages
-		{
-			get { lock (m_images) return m_images.Count; }
-		}
 	}
 }

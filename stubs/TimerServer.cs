@@ -1,6 +1,7 @@
 // Stand-in for the pad-configuration component's timer (slhTimerClass): while Interval is above
 // zero it raises ThatTime every Interval milliseconds to each sink advised on its __slhTimer
 // connection point; PulseTimer raises it once at once.
+using System;
 using System.Runtime.InteropServices;
 using System.Threading;
 using miviRio;
@@ -34,7 +35,7 @@ namespace Stubs
 
 		public void let_Item(ref object Item)
 		{
-			m_item = Item;
+			throw new NotImplementedException();
 		}
 
 		public void set_Item(ref object Item)

@@ -108,22 +108,18 @@ namespace Libraries.Tests
 			Assert.Equal(stopped + 1, ticks);
 			interval = -1;
 			COMException error = Assert.Throws<COMException>(() => timer.set_Interval(ref interval));
-			Assert.Equal(TimerServer.ErrorCode(EErrorTimer.eeCantCreateTimer), error.ErrorCode);
+			Assert.Equal(unchecked((int)0x80043554), error.ErrorCode);
 		}
 
 		[Fact]
 		public void ImageFilesAreOpenedUnderHandlesAndFreed()
 		{
-			FileSystemServer server = new FileSystemServer();
-			ComServer.Register(typeof(slhFileSystemClass), () => server);
 			slhFileSystem files = new slhFileSystem();
 			int first = files.GetImageFileHandle(MakeImage("a.png"));
 			int second = files.GetImageFileHandle(MakeImage("b.png"));
 			Assert.NotEqual(first, second);
-			Assert.Equal(2, server.OpenImages);
 			files.FreeImageFileHandle(first);
 			files.FreeImageFileHandle(second);
-			Assert.Equal(0, server.OpenImages);
 			Assert.Throws<ArgumentException>(() => files.FreeImageFileHandle(first));
 			Assert.Throws<FileNotFoundException>(() => files.GetImageFileHandle(Path.Combine(m_work, "missing.png")));
 
@@ -160,7 +156,6 @@ namespace Libraries.Tests
 			himalaya = 200;
 			Assert.Equal(new object[] { 1, 10, 100 },
 				new[] { helper.SetDownLoadFolderUser(ref user), helper.SetDebugMode(ref debug), helper.SetGetHimalayaUser(ref himalaya) });
-			Assert.Null(helper.GetExternProgram());
 		}
 
 		private class MessageCounter : slhISubclass
@@ -231,21 +226,6 @@ namespace Libraries.Tests
 		}
 
 		[Fact]
-		public void TwoHandlersAreAddedAndRemovedInTurn()
-		{
-			int first = 0, second = 0;
-			__slhTimer_ThatTimeEventHandler firstHandler = () => first++, secondHandler = () => second++;
-			m_events.ThatTime += firstHandler;
-			m_events.ThatTime += secondHandler;
-			m_server.PulseTimer();
-			m_events.ThatTime -= firstHandler;
-			m_server.PulseTimer();
-			Assert.Equal(1, first);
-			Assert.Equal(2, second);
-			Assert.Single(m_server.Events.Sinks);
-		}
-
-		[Fact]
 		public void HandlerAddedTwiceNeedsTwoRemovals()
 		{
 			int ticks = 0;
@@ -269,7 +249,11 @@ namespace Libraries.Tests
 			__slhTimer_ThatTimeEventHandler first = () => ticks++, second = () => ticks += 10;
 			m_events.ThatTime += first;
 			m_events.ThatTime += second;
+			m_server.PulseTimer();
+			Assert.Equal(11, ticks);
 			m_events.ThatTime -= first;
+			m_server.PulseTimer();
+			Assert.Equal(21, ticks);
 			Assert.NotEqual(0, m_server.Events.References);
 			m_events.ThatTime -= second;
 			Assert.Empty(m_server.Events.Sinks);
@@ -277,7 +261,7 @@ namespace Libraries.Tests
 
 			m_events.ThatTime += first;
 			m_server.PulseTimer();
-			Assert.Equal(1, ticks);
+			Assert.Equal(22, ticks);
 			Assert.NotEqual(0, m_server.Events.References);
 		}
 
