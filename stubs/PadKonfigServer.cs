@@ -38,24 +38,20 @@ namespace Stubs
 
 		public void Get_PadType(ref object PadName, ref short PadType, ref short PadSubType, ref short HasLCD, ref short HasPressure, ref short comport)
 		{
-			int id = PadId(PadName);
-			PadType = GetShort(PadKey(id, "PadType"));
-			PadSubType = GetShort(PadKey(id, "PadSubType"));
-			HasLCD = GetShort(PadKey(id, "HasLCD"));
-			HasPressure = GetShort(PadKey(id, "HasPressure"));
-			comport = GetShort(PadKey(id, "ComPort"));
+			GetPad(PadId(PadName), ref PadType, ref PadSubType, ref HasLCD, ref HasPressure, ref comport);
 		}
 
 		public void Get_PadType2(ref object PadName, ref short PadType, ref short PadSubType, ref short HasLCD, ref short HasPressure, ref short comport, ref short zLibCompression)
 		{
-			Get_PadType(ref PadName, ref PadType, ref PadSubType, ref HasLCD, ref HasPressure, ref comport);
-			zLibCompression = GetShort(PadKey(FindPad(PadName as string), "ZLibCompression"));
+			int id = PadId(PadName);
+			GetPad(id, ref PadType, ref PadSubType, ref HasLCD, ref HasPressure, ref comport);
+			zLibCompression = GetShort(PadKey(id, "ZLibCompression"));
 		}
 
 		public void Get_PadType3(ref object PadName, ref short PadType, ref short PadSubType, ref short HasLCD, ref short HasPressure, ref short comport, ref string IPAddress, ref short IPPort)
 		{
-			Get_PadType(ref PadName, ref PadType, ref PadSubType, ref HasLCD, ref HasPressure, ref comport);
-			int id = FindPad(PadName as string);
+			int id = PadId(PadName);
+			GetPad(id, ref PadType, ref PadSubType, ref HasLCD, ref HasPressure, ref comport);
 			IPAddress = Get(PadKey(id, "IPAddress"));
 			IPPort = GetShort(PadKey(id, "IPPort"));
 		}
@@ -241,6 +237,15 @@ namespace Stubs
 				Set(PadKey(id, "IPPort"), ipPort.Value);
 			Save();
 			return id;
+		}
+
+		private void GetPad(int id, ref short padType, ref short subType, ref short lcd, ref short pressure, ref short comport)
+		{
+			padType = GetShort(PadKey(id, "PadType"));
+			subType = GetShort(PadKey(id, "PadSubType"));
+			lcd = GetShort(PadKey(id, "HasLCD"));
+			pressure = GetShort(PadKey(id, "HasPressure"));
+			comport = GetShort(PadKey(id, "ComPort"));
 		}
 
 		private static string PadKey(int id, string field)
