@@ -158,6 +158,15 @@ namespace Libraries.Tests
 				new[] { helper.SetDownLoadFolderUser(ref user), helper.SetDebugMode(ref debug), helper.SetGetHimalayaUser(ref himalaya) });
 		}
 
+		[Fact]
+		public void BrowserHelperV0TakesItsVtableSlotsInTheOrderOfItsDispIds()
+		{
+			// The low word of each DispId is the member's index in the component's vtable.
+			Assert.Equal(Enumerable.Range(0, 15), typeof(slhIEHelper___v0).GetMethods()
+				.OrderBy(Marshal.GetComSlotForMethodInfo)
+				.Select(member => ((DispIdAttribute)Attribute.GetCustomAttribute(member, typeof(DispIdAttribute))).Value & 0xFFFF));
+		}
+
 		private class MessageCounter : slhISubclass
 		{
 			public slhGSubclass Subclass;

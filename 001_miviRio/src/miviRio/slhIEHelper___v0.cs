@@ -46,11 +46,6 @@ namespace miviRio {
         [return: MarshalAs(UnmanagedType.Struct)]
         object SetCloseWindow([In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string Art);
         
-        [DispId(1610809352)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Struct)]
-        object SetDownLoadFolderUser([In()] [Out()] ref int Value);
-
         /// <summary>
         /// The getter DispId must equal the property DispId, or dispatch calls to the getter fail.
         /// </summary>
@@ -63,15 +58,16 @@ namespace miviRio {
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
         }
-        
-        [DispId(1610809354)]
+
+        [DispId(1610809352)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        object SetDebugMode([In()] [Out()] ref int Value);
-
+        object SetDownLoadFolderUser([In()] [Out()] ref int Value);
+        
         /// <summary>
-        /// The getter for the value set by SetDebugMode; it sits right after that method in the
-        /// vtable, so keep this order.
+        /// The getter for the value set by SetDebugMode; like each getter here, it sits in the vtable
+        /// right before its setter, as the low words of their DispIds (9 and 10) show, so keep this
+        /// order.
         /// </summary>
         [DispId(1745027081)]
         object DebugMode {
@@ -80,12 +76,12 @@ namespace miviRio {
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
         }
-        
-        [DispId(1610809356)]
+
+        [DispId(1610809354)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        object SetPartURL([In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string Value);
-
+        object SetDebugMode([In()] [Out()] ref int Value);
+        
         /// <summary>
         /// The getter for the value set by SetPartURL; it returns a VARIANT, not a BSTR, unlike the
         /// Get methods above.
@@ -97,12 +93,12 @@ namespace miviRio {
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
         }
-        
-        [DispId(1610809358)]
+
+        [DispId(1610809356)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        object SetGetHimalayaUser([In()] [Out()] ref int Value);
-
+        object SetPartURL([In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string Value);
+        
         /// <summary>
         /// The property shares its name with the setter's suffix; the DispIds tell the two apart.
         /// </summary>
@@ -113,5 +109,10 @@ namespace miviRio {
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
         }
+
+        [DispId(1610809358)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object SetGetHimalayaUser([In()] [Out()] ref int Value);
     }
 }
