@@ -88,6 +88,12 @@ namespace Libraries.Tests
 					using (Show(navigator))
 					{
 						Click(navigator.m_minBtn);
+						if (animated)
+						{
+							// A second click while the minimize runs changes nothing.
+							Assert.True(UiThread.PumpUntil(() => navigator.Width < 200));
+							Click(navigator.m_minBtn);
+						}
 						Assert.True(UiThread.PumpUntil(() => navigator.Minimalized));
 						Assert.Equal(navigator.StripWidth, navigator.Width);
 						Assert.Equal(200, navigator.RestoredWidth);
@@ -100,6 +106,13 @@ namespace Libraries.Tests
 						}
 
 						Click(navigator.m_minBtn);
+						if (animated)
+						{
+							// Nor does a click while the restore runs.
+							Assert.True(UiThread.PumpUntil(() => navigator.Width > navigator.StripWidth));
+							Click(navigator.m_minBtn);
+						}
+						Assert.True(UiThread.PumpUntil(() => !TimingManager.Instance.Data[navigator].Active));
 						Assert.True(UiThread.PumpUntil(() => navigator.RestoredWidth == -1));
 						Assert.Equal(200, navigator.Width);
 						Assert.False(navigator.Minimalized);

@@ -311,6 +311,7 @@ namespace ObriRex.Navigator
 			set
 			{
 				m_oNodeStyle = value;
+				m_oNodeStyle.Navigator = this.Navigator;
 				Invalidate();
 			}
 		}

@@ -73,6 +73,11 @@ namespace ObriRex.Navigator.Common
 		/// <param name="animated">Indicates whether animations will be used.</param>
 		protected virtual void DoMinimalize(bool animated)
 		{
+			// A width held while not minimized means an animated minimize or restore is under way;
+			// the request is ignored, so neither the held width nor that animation is lost.
+			if (m_originalWidth != -1 && !m_minimalized)
+				return;
+
 			CancelEventArgs e = new CancelEventArgs();
 			OnMinimalizing(e);
 			if (e.Cancel)
@@ -183,8 +188,10 @@ namespace ObriRex.Navigator.Common
 					Text, new SizeF(rect.Height, rect.Width), cf, ParagraphFormat.Centered);
 
 				br.Dispose();
+				fnt.Dispose();
 
 				gr.DrawImage(img, rect.Left, rect.Top);
+				img.Dispose();
 
 				// Requires AssignMinimizeButton to have been called, because m_minBtn is read
 				// directly here.

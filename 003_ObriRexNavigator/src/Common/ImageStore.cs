@@ -14,11 +14,13 @@ namespace ObriRex.Navigator.Common
         private ResourceManager m_clipArtMgr = null;
         private Hashtable m_imageCache = null;
         private Hashtable m_blackImageCache = null;
+        private Hashtable m_clipArtCache = null;
 
         private ImageStore() 
         {
             m_imageCache = new Hashtable();
             m_blackImageCache = new Hashtable();
+            m_clipArtCache = new Hashtable();
             
             m_mgr = new ResourceManager("ObriRex.ActionSet.Navigators.images", this.GetType().Assembly);
             m_blackMgr = new ResourceManager("ObriRex.ActionSet.Navigators.blackImages", this.GetType().Assembly);
@@ -56,11 +58,9 @@ namespace ObriRex.Navigator.Common
 
         public Image GetClipArtImage(string name)
         {
-            // Clip art shares the regular image cache, so a name already loaded by GetImage
-            // returns that image instead of the clip art one, and the reverse.
-            if (!m_imageCache.ContainsKey(name))
-                m_imageCache[name] = m_clipArtMgr.GetObject(name);
-            return (Image)m_imageCache[name];
+            if (!m_clipArtCache.ContainsKey(name))
+                m_clipArtCache[name] = m_clipArtMgr.GetObject(name);
+            return (Image)m_clipArtCache[name];
         }
             
         // image source can be like Disabled.png, B_On.png, etc. use enum values here...

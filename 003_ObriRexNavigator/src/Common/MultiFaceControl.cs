@@ -75,6 +75,14 @@ namespace ObriRex.Navigator.Common
 			VisualManager.Instance.UnregisterVisualChangeFinishedHandler(
 				new SimpleDelegate(this.OnVisualChangeFinished));
 
+			if (disposing)
+			{
+				if (m_currentImage != null)
+					m_currentImage.Dispose();
+				if (m_backgroundImage != null)
+					m_backgroundImage.Dispose();
+			}
+
 			base.Dispose(disposing);
 		}
 
@@ -165,7 +173,11 @@ namespace ObriRex.Navigator.Common
 		{
 			// Skipped for zero size because a Bitmap cannot have a zero dimension.
 			if (this.Width > 0 && this.Height > 0)
+			{
+				if (m_currentImage != null)
+					m_currentImage.Dispose();
 				m_currentImage = GetFaceImage(m_currentFace);
+			}
 		}
 
 		protected override void OnParentChanged(EventArgs e)
@@ -298,6 +310,7 @@ namespace ObriRex.Navigator.Common
 				gr.DrawImage(next, rct, rct.X, rct.Y, rct.Width, rct.Height, GraphicsUnit.Pixel, attributes);
 
 				next.Dispose();
+				attributes.Dispose();
 				gr.Dispose();
 
 				// prev now holds the blend and becomes the current frame, so it is not disposed

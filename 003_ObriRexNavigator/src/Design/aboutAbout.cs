@@ -259,7 +259,7 @@ namespace ObriRex.Navigator.Design
 			Assembly a = Assembly.GetExecutingAssembly();
 			FileVersionInfo myFileInfo = FileVersionInfo.GetVersionInfo(a.Location);
 			FileInfo currentAssemblyInfo = new FileInfo(a.Location);
-			string assemblyFileVersion = myFileInfo.FileVersion.Substring(0, myFileInfo.FileVersion.Length - 2) + " (" + currentAssemblyInfo.CreationTime.ToString("d") + ")";
+			string assemblyFileVersion = myFileInfo.FileVersion.Substring(0, myFileInfo.FileVersion.LastIndexOf('.')) + " (" + currentAssemblyInfo.CreationTime.ToString("d") + ")";
 			lblRecentVersion.Visible = true;
 			lnkNewerVersion.Visible = false;
 			lblCurrentVersion.Text = "Version: " + assemblyFileVersion;
