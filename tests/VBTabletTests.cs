@@ -129,7 +129,7 @@ namespace Libraries.Tests
 		}
 
 		[Fact]
-		public void LastRemovalReleasesTheConnectionPoint()
+		public void LastRemovalOrDisposeReleasesTheConnectionPoint()
 		{
 			__Tablet_CursorChangeEventHandler cursor = (ref int a, ref string b) => { };
 			__Tablet_InfoChangeEventHandler info = (ref int a, ref string b, ref string c) => { };
@@ -139,6 +139,12 @@ namespace Libraries.Tests
 			Assert.Single(m_pen.Events.Sinks);
 			Assert.NotEqual(0, m_pen.Events.References);
 			m_events.InfoChange -= info;
+			Assert.Empty(m_pen.Events.Sinks);
+			Assert.Equal(0, m_pen.Events.References);
+
+			m_events.CursorChange += cursor;
+			m_events.InfoChange += info;
+			((IDisposable)m_events).Dispose();
 			Assert.Empty(m_pen.Events.Sinks);
 			Assert.Equal(0, m_pen.Events.References);
 		}
