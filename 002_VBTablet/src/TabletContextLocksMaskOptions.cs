@@ -10,7 +10,7 @@ namespace VBTablet
     /// later calls reach the wrong native method, and nothing reports the mismatch at build time.
     /// </summary>
     [Guid("B9A74447-47ED-4AA3-9902-F9EED77BC620")]
-    [TypeLibType((short)0x10C0)]
+    [TypeLibType(0x10C0)]
     [ComImport]
     public interface TabletContextLocks
     {
@@ -76,7 +76,7 @@ namespace VBTablet
     /// adding both halves, each in its own slot.
     /// </summary>
     [Guid("8F903BFF-B6F9-43E7-8D14-38F89223E928")]
-    [TypeLibType((short)0x10C0)]
+    [TypeLibType(0x10C0)]
     [ComImport]
     public interface TabletContextMask
     {
@@ -248,7 +248,7 @@ namespace VBTablet
     /// still has to match the component's own layout, so keep it as it is.
     /// </summary>
     [Guid("D045CABA-A5A5-42CD-9687-0CF07DB89BDF")]
-    [TypeLibType((short)0x10C0)]
+    [TypeLibType(0x10C0)]
     [ComImport]
     public interface TabletContextOptions
     {

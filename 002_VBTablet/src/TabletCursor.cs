@@ -7,7 +7,7 @@ namespace VBTablet;
 /// </summary>
 [System.Runtime.InteropServices.ComImportAttribute()]
 [System.Runtime.InteropServices.GuidAttribute("4F96C8DE-2C4E-44F4-BA67-FE6492A9F36A")]
-[System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4288)))]
+[System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
 public interface TabletCursor
 {
     

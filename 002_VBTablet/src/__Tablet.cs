@@ -52,7 +52,7 @@ namespace VBTablet
 	/// advises a sink on the __Tablet connection point.
 	/// </summary>
 	[ComEventInterface(typeof(__Tablet), typeof(__Tablet_EventProvider))]
-	[TypeLibType(16)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public interface __Tablet_Event
 	{

@@ -29,7 +29,7 @@ namespace miviRio
     /// The timer's events as .NET events; the runtime hands them to __slhTimer_EventProvider,
     /// which advises a sink on the __slhTimer connection point.
     /// </summary>
-    [ComEventInterface(typeof(__slhTimer), typeof(__slhTimer_EventProvider)), TypeLibType(16), ComVisible(false)]
+    [ComEventInterface(typeof(__slhTimer), typeof(__slhTimer_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface __slhTimer_Event
     {
         event __slhTimer_ThatTimeEventHandler ThatTime;

@@ -6,11 +6,10 @@ namespace miviRio
 
     /// <summary>
     /// ComImport with a fixed Guid: the runtime binds this interface to the COM object by this IID,
-    /// so changing the Guid breaks the cast from the coclass. TypeLibType 0x10 marks it as a
-    /// dispatch-capable (dual or dispinterface) type, so calls are routed by the DispId values
-    /// below.
+    /// so changing the Guid breaks the cast from the coclass. FHidden only hides it from type
+    /// library browsers; the DispId values below must still match the type library.
     /// </summary>
-    [ComImport, Guid("A0CF4D03-2518-45BD-B2D9-869AC2B0F752"), TypeLibType((short) 0x10)]
+    [ComImport, Guid("A0CF4D03-2518-45BD-B2D9-869AC2B0F752"), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface slhPadKonfig___v0
     {
         /// <summary>

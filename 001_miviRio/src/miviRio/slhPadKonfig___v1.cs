@@ -4,10 +4,10 @@ using System.Runtime.InteropServices;
 
 namespace miviRio;
 /// <summary>
-/// TypeLibType(16) is the Dispatchable flag, so late-bound callers can reach every member by its
-/// DispId as well as through the vtable.
+/// FHidden only hides the interface from type library browsers; late-bound callers still reach
+/// every member by its DispId, as others do through the vtable.
 /// </summary>
-[TypeLibType(16)]
+[TypeLibType(TypeLibTypeFlags.FHidden)]
 [Guid("01633868-0484-498B-A894-01A6EFD0D981")]
 [ComImport]
 public interface slhPadKonfig___v1

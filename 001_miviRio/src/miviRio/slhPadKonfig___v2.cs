@@ -12,7 +12,7 @@ namespace miviRio
     /// </summary>
     [ComImport()]
     [Guid("7F099831-D40F-4889-AD4A-0B4E3D4B75B7")]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface slhPadKonfig___v2
     {
         /// <summary>

@@ -10,7 +10,7 @@
     /// harmless but changing or reusing a DispId breaks the binding to the pad-configuration
     /// object.
     /// </summary>
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("9F46C081-2A5C-4731-B576-5A972EB56205")]
     [ComImport()]
     public interface slhPadKonfig___v5 {

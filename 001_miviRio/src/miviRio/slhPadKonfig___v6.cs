@@ -8,11 +8,11 @@ namespace miviRio
     using System.Security;
 
     /// <summary>
-    /// COM dispatch interface for the pad configuration object. TypeLibType 0x10 marks it as a
-    /// dispatch-only interface, so calls go through IDispatch by DispId and the DispIds must match
-    /// the type library exactly; renaming a member is harmless, changing a DispId breaks the call.
+    /// COM interface for the pad configuration object, hidden from type library browsers
+    /// (FHidden). Late-bound calls go by DispId, so the DispIds must match the type library
+    /// exactly; renaming a member is harmless, changing a DispId breaks the call.
     /// </summary>
-    [ComImport, TypeLibType(0x10), Guid("378EE873-BE56-4BD2-BB4B-84506C0C4CEA")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden), Guid("378EE873-BE56-4BD2-BB4B-84506C0C4CEA")]
     public interface slhPadKonfig___v6
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace miviRio
     /// inserting or removing members shifts every later slot and calls the wrong method.
     /// </summary>
     [GuidAttribute("B81A25A9-0AC5-4F2C-B177-A4869247E588")]
-    [TypeLibTypeAttribute(((short)(16)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComImportAttribute()]
     public interface slhPadKonfig___v7
     {

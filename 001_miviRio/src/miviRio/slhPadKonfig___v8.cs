@@ -12,7 +12,7 @@ namespace miviRio
     /// </summary>
     [ComImport]
     [Guid("E34E42FE-3E28-4C0A-9122-C7796F266845")]
-    [TypeLibType((short)0x10)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface slhPadKonfig___v8
     {
         /// <summary>
