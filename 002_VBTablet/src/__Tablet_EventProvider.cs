@@ -21,8 +21,7 @@ namespace VBTablet
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
-            System.Guid tmp0 = new System.Guid(new byte[] {
+            System.Guid iid = new System.Guid(new byte[] {
                         46,
                         164,
                         182,
@@ -39,13 +38,9 @@ namespace VBTablet
                         13,
                         203,
                         67});
-            // FindConnectionPoint takes the GUID by ref, so a copy is passed and tmp0 stays
-            // unchanged.
-            System.Guid tmp1 = tmp0;
             // If the container has no connection point for this GUID the call fails with an
             // exception; nothing is stored and the calling add_ method adds no handler.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp1, out pConnectionPoint);
-            this.m_ConnectionPoint = pConnectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
             // A fresh list is made on each Init, so helpers from before a full release are never
             // carried over.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -67,13 +62,10 @@ namespace VBTablet
                     this.Init();
                 }
                 __Tablet_SinkHelper helper = new __Tablet_SinkHelper();
-                int cookie = 0;
                 // Advise runs before the helper is listed; if it throws, nothing is added and the
-                // finally block still releases the lock.
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                // The cookie is kept so the matching remove_ method can Unadvise exactly this
-                // sink.
-                helper.m_dwCookie = cookie;
+                // finally block still releases the lock. The cookie is kept in the helper so the
+                // matching remove_ method can Unadvise exactly this sink.
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 // Only this one delegate field is set; the helper's other event fields stay null,
                 // so removes for other events never match it.
                 helper.m_PacketArrivalDelegate = fn;
@@ -161,9 +153,7 @@ namespace VBTablet
                     this.Init();
                 }
                 __Tablet_SinkHelper helper = new __Tablet_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ProximityChangeDelegate = fn;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -233,9 +223,7 @@ namespace VBTablet
                     this.Init();
                 }
                 __Tablet_SinkHelper helper = new __Tablet_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ContextRepositionedDelegate = fn;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -305,9 +293,7 @@ namespace VBTablet
                     this.Init();
                 }
                 __Tablet_SinkHelper helper = new __Tablet_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_CursorChangeDelegate = fn;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -377,9 +363,7 @@ namespace VBTablet
                     this.Init();
                 }
                 __Tablet_SinkHelper helper = new __Tablet_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_InfoChangeDelegate = fn;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -449,9 +433,7 @@ namespace VBTablet
                     this.Init();
                 }
                 __Tablet_SinkHelper helper = new __Tablet_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ContextUpdatedDelegate = fn;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -521,9 +503,7 @@ namespace VBTablet
                     this.Init();
                 }
                 __Tablet_SinkHelper helper = new __Tablet_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ContextOpenedDelegate = fn;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -593,9 +573,7 @@ namespace VBTablet
                     this.Init();
                 }
                 __Tablet_SinkHelper helper = new __Tablet_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ContextClosedDelegate = fn;
                 this.m_aEventSinkHelpers.Add(helper);
             }

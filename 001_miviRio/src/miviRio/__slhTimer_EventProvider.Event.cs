@@ -14,13 +14,11 @@ namespace miviRio
 			}
 		}
 
-#pragma warning disable CS0465
 		/// <summary>
 		/// Unadvises every sink still listed and releases the connection point, as remove_ThatTime
 		/// does for the last one; Dispose calls it.
 		/// </summary>
-		public void Finalize()
-#pragma warning restore CS0465
+		public void ReleaseConnectionPoint()
 		{
 			bool lockTaken = default(bool);
 			try
@@ -28,9 +26,9 @@ namespace miviRio
 				System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (this.m_ConnectionPoint != null)
 				{
-					foreach (__slhTimer_SinkHelper _slhTimer_SinkHelper in this.m_aEventSinkHelpers)
+					foreach (__slhTimer_SinkHelper helper in this.m_aEventSinkHelpers)
 					{
-						this.m_ConnectionPoint.Unadvise(_slhTimer_SinkHelper.m_dwCookie);
+						this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 					}
 					System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 					this.m_ConnectionPoint = null;

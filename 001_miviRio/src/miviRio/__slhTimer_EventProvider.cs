@@ -7,14 +7,12 @@ namespace miviRio
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint empty = null;
 			System.Guid riid = new System.Guid(new byte[]
 			{
 				104, 244, 133, 89, 240, 175, 181, 65, 152, 221,
 				187, 240, 174, 139, 188, 55
 			});
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out empty);
-			this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)empty;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		public void add_ThatTime(__slhTimer_ThatTimeEventHandler handler)
@@ -29,14 +27,12 @@ namespace miviRio
 				{
 					this.Init();
 				}
-				__slhTimer_SinkHelper _slhTimer_SinkHelper = new __slhTimer_SinkHelper();
-				int cookie = 0;
+				__slhTimer_SinkHelper helper = new __slhTimer_SinkHelper();
 				// Advise returns the cookie that Unadvise needs later. Adding the same handler
 				// twice creates two sinks, so it is called twice.
-				this.m_ConnectionPoint.Advise(_slhTimer_SinkHelper, out cookie);
-				_slhTimer_SinkHelper.m_dwCookie = cookie;
-				_slhTimer_SinkHelper.m_ThatTimeDelegate = handler;
-				this.m_aEventSinkHelpers.Add(_slhTimer_SinkHelper);
+				this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+				helper.m_ThatTimeDelegate = handler;
+				this.m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -56,18 +52,18 @@ namespace miviRio
 				if (this.m_aEventSinkHelpers != null)
 				{
 					int count = this.m_aEventSinkHelpers.Count;
-					int num = 0;
+					int i = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							__slhTimer_SinkHelper _slhTimer_SinkHelper = (__slhTimer_SinkHelper)this.m_aEventSinkHelpers[num];
+							__slhTimer_SinkHelper helper = (__slhTimer_SinkHelper)this.m_aEventSinkHelpers[i];
 							// Only the first matching sink is removed, so a handler added twice
 							// needs two removals.
-							if (_slhTimer_SinkHelper.m_ThatTimeDelegate != null && ((System.Delegate)_slhTimer_SinkHelper.m_ThatTimeDelegate).Equals(handler))
+							if (helper.m_ThatTimeDelegate != null && helper.m_ThatTimeDelegate.Equals(handler))
 							{
-								this.m_aEventSinkHelpers.RemoveAt(num);
-								this.m_ConnectionPoint.Unadvise(_slhTimer_SinkHelper.m_dwCookie);
+								this.m_aEventSinkHelpers.RemoveAt(i);
+								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 								// count was read before RemoveAt, so count <= 1 means the list is
 								// now empty. Nulling both fields makes the next add run Init
 								// again.
@@ -80,8 +76,8 @@ namespace miviRio
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							i++;
+							if (i >= count)
 							{
 								break;
 							}
@@ -97,13 +93,13 @@ namespace miviRio
 				}
 			}
 		}
-		public __slhTimer_EventProvider(object RCWfromQI_f4e595f19adb4f1c9c8a0b6a917386fd)
+		public __slhTimer_EventProvider(object ContainerObject)
 		{
-			this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)RCWfromQI_f4e595f19adb4f1c9c8a0b6a917386fd;
+			this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)ContainerObject;
 		}
 		public void Dispose()
 		{
-			this.Finalize();
+			this.ReleaseConnectionPoint();
 			System.GC.SuppressFinalize(this);
 		}
 	}
