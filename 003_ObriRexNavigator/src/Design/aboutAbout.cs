@@ -15,13 +15,13 @@ namespace ObriRex.Navigator.Design
 	[DesignTimeVisible(false), ToolboxItem(false)]
 	internal class aboutAbout : UserControl
 	{
-		private System.Windows.Forms.Label label12;
-		internal System.Windows.Forms.LinkLabel LinkLabel1;
-		internal System.Windows.Forms.Label Label1;
-		internal System.Windows.Forms.Label Label2;
-		internal System.Windows.Forms.Label Label3;
-		internal System.Windows.Forms.Label Label6;
-		internal System.Windows.Forms.Label Label9;
+		private System.Windows.Forms.Label lblLinkSeparator;
+		internal System.Windows.Forms.LinkLabel lnkVendorSite;
+		internal System.Windows.Forms.Label lblTitleCompany;
+		internal System.Windows.Forms.Label lblTitleProduct;
+		internal System.Windows.Forms.Label lblDescription;
+		internal System.Windows.Forms.Label lblLicensedTo;
+		internal System.Windows.Forms.Label lblCopyright;
 		internal System.Windows.Forms.Label lblLicensedName;
 		internal System.Windows.Forms.Label lblLicensedCompany;
 		internal System.Windows.Forms.LinkLabel lnkNewerVersion;
@@ -56,81 +56,81 @@ namespace ObriRex.Navigator.Design
 		private void InitializeComponent()
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(aboutAbout));
-			this.label12 = new System.Windows.Forms.Label();
-			this.LinkLabel1 = new System.Windows.Forms.LinkLabel();
-			this.Label1 = new System.Windows.Forms.Label();
-			this.Label2 = new System.Windows.Forms.Label();
-			this.Label3 = new System.Windows.Forms.Label();
+			this.lblLinkSeparator = new System.Windows.Forms.Label();
+			this.lnkVendorSite = new System.Windows.Forms.LinkLabel();
+			this.lblTitleCompany = new System.Windows.Forms.Label();
+			this.lblTitleProduct = new System.Windows.Forms.Label();
+			this.lblDescription = new System.Windows.Forms.Label();
 			this.lblCurrentVersion = new System.Windows.Forms.Label();
-			this.Label6 = new System.Windows.Forms.Label();
+			this.lblLicensedTo = new System.Windows.Forms.Label();
 			this.lblLicensedName = new System.Windows.Forms.Label();
 			this.lblLicensedCompany = new System.Windows.Forms.Label();
-			this.Label9 = new System.Windows.Forms.Label();
+			this.lblCopyright = new System.Windows.Forms.Label();
 			this.lblRecentVersion = new System.Windows.Forms.Label();
 			this.lnkNewerVersion = new System.Windows.Forms.LinkLabel();
 			this.lblTrialExpired = new System.Windows.Forms.Label();
 			this.SuspendLayout();
 			// 
-			// label12
+			// lblLinkSeparator
 			// 
-			this.label12.BackColor = System.Drawing.Color.Transparent;
-			this.label12.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
-			this.label12.ForeColor = System.Drawing.Color.Gold;
-			this.label12.Location = new System.Drawing.Point(352, 340);
-			this.label12.Name = "label12";
-			this.label12.Size = new System.Drawing.Size(12, 12);
-			this.label12.TabIndex = 102;
-			this.label12.Text = "::";
+			this.lblLinkSeparator.BackColor = System.Drawing.Color.Transparent;
+			this.lblLinkSeparator.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.lblLinkSeparator.ForeColor = System.Drawing.Color.Gold;
+			this.lblLinkSeparator.Location = new System.Drawing.Point(352, 340);
+			this.lblLinkSeparator.Name = "lblLinkSeparator";
+			this.lblLinkSeparator.Size = new System.Drawing.Size(12, 12);
+			this.lblLinkSeparator.TabIndex = 102;
+			this.lblLinkSeparator.Text = "::";
 			// 
-			// LinkLabel1
+			// lnkVendorSite
 			// 
-			this.LinkLabel1.ActiveLinkColor = System.Drawing.Color.White;
-			this.LinkLabel1.BackColor = System.Drawing.Color.Transparent;
-			this.LinkLabel1.Font = new System.Drawing.Font("Arial", 8.25F);
-			this.LinkLabel1.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
-			this.LinkLabel1.LinkColor = System.Drawing.Color.Gold;
-			this.LinkLabel1.Location = new System.Drawing.Point(364, 340);
-			this.LinkLabel1.Name = "LinkLabel1";
-			this.LinkLabel1.Size = new System.Drawing.Size(168, 13);
-			this.LinkLabel1.TabIndex = 100;
-			this.LinkLabel1.TabStop = true;
-			this.LinkLabel1.Text = "Visit www.components-vendor.example";
-			this.LinkLabel1.TextAlign = System.Drawing.ContentAlignment.TopRight;
-			this.LinkLabel1.VisitedLinkColor = System.Drawing.Color.White;
-			this.LinkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LinkLabel1_LinkClicked);
+			this.lnkVendorSite.ActiveLinkColor = System.Drawing.Color.White;
+			this.lnkVendorSite.BackColor = System.Drawing.Color.Transparent;
+			this.lnkVendorSite.Font = new System.Drawing.Font("Arial", 8.25F);
+			this.lnkVendorSite.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
+			this.lnkVendorSite.LinkColor = System.Drawing.Color.Gold;
+			this.lnkVendorSite.Location = new System.Drawing.Point(364, 340);
+			this.lnkVendorSite.Name = "lnkVendorSite";
+			this.lnkVendorSite.Size = new System.Drawing.Size(168, 13);
+			this.lnkVendorSite.TabIndex = 100;
+			this.lnkVendorSite.TabStop = true;
+			this.lnkVendorSite.Text = "Visit www.components-vendor.example";
+			this.lnkVendorSite.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.lnkVendorSite.VisitedLinkColor = System.Drawing.Color.White;
+			this.lnkVendorSite.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkVendorSite_LinkClicked);
 			// 
-			// Label1
+			// lblTitleCompany
 			// 
-			this.Label1.BackColor = System.Drawing.Color.Transparent;
-			this.Label1.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
-			this.Label1.ForeColor = System.Drawing.Color.White;
-			this.Label1.Location = new System.Drawing.Point(17, 119);
-			this.Label1.Name = "Label1";
-			this.Label1.Size = new System.Drawing.Size(161, 24);
-			this.Label1.TabIndex = 97;
-			this.Label1.Text = "ObriRex";
+			this.lblTitleCompany.BackColor = System.Drawing.Color.Transparent;
+			this.lblTitleCompany.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.lblTitleCompany.ForeColor = System.Drawing.Color.White;
+			this.lblTitleCompany.Location = new System.Drawing.Point(17, 119);
+			this.lblTitleCompany.Name = "lblTitleCompany";
+			this.lblTitleCompany.Size = new System.Drawing.Size(161, 24);
+			this.lblTitleCompany.TabIndex = 97;
+			this.lblTitleCompany.Text = "ObriRex";
 			// 
-			// Label2
+			// lblTitleProduct
 			// 
-			this.Label2.BackColor = System.Drawing.Color.Transparent;
-			this.Label2.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
-			this.Label2.ForeColor = System.Drawing.Color.White;
-			this.Label2.Location = new System.Drawing.Point(173, 119);
-			this.Label2.Name = "Label2";
-			this.Label2.Size = new System.Drawing.Size(145, 24);
-			this.Label2.TabIndex = 96;
-			this.Label2.Text = "Navigators";
+			this.lblTitleProduct.BackColor = System.Drawing.Color.Transparent;
+			this.lblTitleProduct.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.lblTitleProduct.ForeColor = System.Drawing.Color.White;
+			this.lblTitleProduct.Location = new System.Drawing.Point(173, 119);
+			this.lblTitleProduct.Name = "lblTitleProduct";
+			this.lblTitleProduct.Size = new System.Drawing.Size(145, 24);
+			this.lblTitleProduct.TabIndex = 96;
+			this.lblTitleProduct.Text = "Navigators";
 			// 
-			// Label3
+			// lblDescription
 			// 
-			this.Label3.BackColor = System.Drawing.Color.Transparent;
-			this.Label3.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
-			this.Label3.ForeColor = System.Drawing.Color.Silver;
-			this.Label3.Location = new System.Drawing.Point(17, 143);
-			this.Label3.Name = "Label3";
-			this.Label3.Size = new System.Drawing.Size(485, 17);
-			this.Label3.TabIndex = 98;
-			this.Label3.Text = "Set of components for creating user interface navigation in Office 2007 style";
+			this.lblDescription.BackColor = System.Drawing.Color.Transparent;
+			this.lblDescription.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.lblDescription.ForeColor = System.Drawing.Color.Silver;
+			this.lblDescription.Location = new System.Drawing.Point(17, 143);
+			this.lblDescription.Name = "lblDescription";
+			this.lblDescription.Size = new System.Drawing.Size(485, 17);
+			this.lblDescription.TabIndex = 98;
+			this.lblDescription.Text = "Set of components for creating user interface navigation in Office 2007 style";
 			// 
 			// lblCurrentVersion
 			// 
@@ -143,16 +143,16 @@ namespace ObriRex.Navigator.Design
 			this.lblCurrentVersion.TabIndex = 92;
 			this.lblCurrentVersion.Text = "Version 1.0.306 (12.02.2007)";
 			// 
-			// Label6
+			// lblLicensedTo
 			// 
-			this.Label6.BackColor = System.Drawing.Color.Transparent;
-			this.Label6.Font = new System.Drawing.Font("Arial", 9F);
-			this.Label6.ForeColor = System.Drawing.Color.Silver;
-			this.Label6.Location = new System.Drawing.Point(17, 233);
-			this.Label6.Name = "Label6";
-			this.Label6.Size = new System.Drawing.Size(363, 17);
-			this.Label6.TabIndex = 91;
-			this.Label6.Text = "This product is licensed to:";
+			this.lblLicensedTo.BackColor = System.Drawing.Color.Transparent;
+			this.lblLicensedTo.Font = new System.Drawing.Font("Arial", 9F);
+			this.lblLicensedTo.ForeColor = System.Drawing.Color.Silver;
+			this.lblLicensedTo.Location = new System.Drawing.Point(17, 233);
+			this.lblLicensedTo.Name = "lblLicensedTo";
+			this.lblLicensedTo.Size = new System.Drawing.Size(363, 17);
+			this.lblLicensedTo.TabIndex = 91;
+			this.lblLicensedTo.Text = "This product is licensed to:";
 			// 
 			// lblLicensedName
 			// 
@@ -174,16 +174,16 @@ namespace ObriRex.Navigator.Design
 			this.lblLicensedCompany.Size = new System.Drawing.Size(507, 17);
 			this.lblLicensedCompany.TabIndex = 95;
 			// 
-			// Label9
+			// lblCopyright
 			// 
-			this.Label9.BackColor = System.Drawing.Color.Transparent;
-			this.Label9.Font = new System.Drawing.Font("Arial", 8.25F);
-			this.Label9.ForeColor = System.Drawing.Color.Silver;
-			this.Label9.Location = new System.Drawing.Point(17, 340);
-			this.Label9.Name = "Label9";
-			this.Label9.Size = new System.Drawing.Size(296, 17);
-			this.Label9.TabIndex = 94;
-			this.Label9.Text = "Copyright ©2007 ObriRex. All rights reserved.";
+			this.lblCopyright.BackColor = System.Drawing.Color.Transparent;
+			this.lblCopyright.Font = new System.Drawing.Font("Arial", 8.25F);
+			this.lblCopyright.ForeColor = System.Drawing.Color.Silver;
+			this.lblCopyright.Location = new System.Drawing.Point(17, 340);
+			this.lblCopyright.Name = "lblCopyright";
+			this.lblCopyright.Size = new System.Drawing.Size(296, 17);
+			this.lblCopyright.TabIndex = 94;
+			this.lblCopyright.Text = "Copyright ©2007 ObriRex. All rights reserved.";
 			// 
 			// lblRecentVersion
 			// 
@@ -231,16 +231,16 @@ namespace ObriRex.Navigator.Design
 			this.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("$this.BackgroundImage")));
 			this.Controls.Add(this.lblTrialExpired);
-			this.Controls.Add(this.label12);
-			this.Controls.Add(this.LinkLabel1);
-			this.Controls.Add(this.Label1);
-			this.Controls.Add(this.Label2);
-			this.Controls.Add(this.Label3);
+			this.Controls.Add(this.lblLinkSeparator);
+			this.Controls.Add(this.lnkVendorSite);
+			this.Controls.Add(this.lblTitleCompany);
+			this.Controls.Add(this.lblTitleProduct);
+			this.Controls.Add(this.lblDescription);
 			this.Controls.Add(this.lblCurrentVersion);
-			this.Controls.Add(this.Label6);
+			this.Controls.Add(this.lblLicensedTo);
 			this.Controls.Add(this.lblLicensedName);
 			this.Controls.Add(this.lblLicensedCompany);
-			this.Controls.Add(this.Label9);
+			this.Controls.Add(this.lblCopyright);
 			this.Controls.Add(this.lblRecentVersion);
 			this.Controls.Add(this.lnkNewerVersion);
 			this.Name = "aboutAbout";
@@ -256,10 +256,10 @@ namespace ObriRex.Navigator.Design
 		/// </summary>
 		internal void Init(string currentVersion, string releaseDate, string productNews, string productNewsUrl, string specialOfferLong, string specialOfferUrl)
 		{
-			Assembly a = Assembly.GetExecutingAssembly();
-			FileVersionInfo myFileInfo = FileVersionInfo.GetVersionInfo(a.Location);
-			FileInfo currentAssemblyInfo = new FileInfo(a.Location);
-			string assemblyFileVersion = myFileInfo.FileVersion.Substring(0, myFileInfo.FileVersion.LastIndexOf('.')) + " (" + currentAssemblyInfo.CreationTime.ToString("d") + ")";
+			Assembly assembly = Assembly.GetExecutingAssembly();
+			FileVersionInfo versionInfo = FileVersionInfo.GetVersionInfo(assembly.Location);
+			FileInfo assemblyFile = new FileInfo(assembly.Location);
+			string assemblyFileVersion = versionInfo.FileVersion.Substring(0, versionInfo.FileVersion.LastIndexOf('.')) + " (" + assemblyFile.CreationTime.ToString("d") + ")";
 			lblRecentVersion.Visible = true;
 			lnkNewerVersion.Visible = false;
 			lblCurrentVersion.Text = "Version: " + assemblyFileVersion;
@@ -279,7 +279,7 @@ namespace ObriRex.Navigator.Design
 				{
 					// The newer link is offered only when the local file was created before the
 					// release date, so a rebuilt local copy does not report itself as outdated.
-					if (currentAssemblyInfo.CreationTime.Ticks < dtRelease.Ticks)
+					if (assemblyFile.CreationTime.Ticks < dtRelease.Ticks)
 					{
 						lblRecentVersion.Visible = false;
 						lnkNewerVersion.Visible = true;
@@ -330,7 +330,7 @@ namespace ObriRex.Navigator.Design
 			}
 		}
 
-		private void LinkLabel1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+		private void lnkVendorSite_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			System.Diagnostics.Process.Start("iexplore.exe", "http://www.components-vendor.example/links/product.aspx?id=NAV&ref=Doc");
 		}
