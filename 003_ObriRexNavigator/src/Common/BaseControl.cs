@@ -167,9 +167,7 @@ namespace ObriRex.Navigator.Common
 			StateDependentFill fill =
 				VisualManager.Instance.GetStateDependentFill(StateDependentFillTarget.NavigatorMinimizedHeaderBg);
 
-			object obj = fill[ControlState.Default];
-
-			DrawUtils.DrawFillObject(gr, obj, rect);
+			DrawUtils.DrawFillObject(gr, fill[ControlState.Default], rect);
 
 			// Text is drawn only for a positive height; the image below is sized from the
 			// rectangle.

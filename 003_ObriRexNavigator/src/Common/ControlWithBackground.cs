@@ -87,13 +87,11 @@ namespace ObriRex.Navigator.Common
 
 		protected override void OnMouseUp(MouseEventArgs e)
 		{
-			Point p = new Point(e.X, e.Y);
-
 			// Only the basic state bits are compared. A release inside the control returns to
 			// Hovered, and a release outside returns to Default.
 			if ((CurrentState & ControlState.BasicStatesMask) == ControlState.Pushed)
 			{
-				if (ClientRectangle.Contains(p))
+				if (ClientRectangle.Contains(e.Location))
 					SetState(ControlState.Hovered, true);
 				else
 					SetState(ControlState.Default, true);

@@ -246,8 +246,8 @@ namespace ObriRex.Navigator.Common
 			// The brush rectangle starts one pixel higher and is one pixel taller, so its top is
 			// at Y-1 and its bottom stays at rect.Bottom; for a rect at Y=5 with Height=20 it
 			// spans Y=4 with Height=21.
-			Rectangle x = new Rectangle(rect.Location - new Size(0, 1), rect.Size + new Size(0, 1));
-			return new System.Drawing.Drawing2D.LinearGradientBrush(x, First, Second, Mode);
+			Rectangle brushRect = new Rectangle(rect.Location - new Size(0, 1), rect.Size + new Size(0, 1));
+			return new System.Drawing.Drawing2D.LinearGradientBrush(brushRect, First, Second, Mode);
 		}
 	}
 }

@@ -76,9 +76,9 @@ namespace ObriRex.Navigator.Common
             // The first state string whose image exists wins; with no match the result is null.
             foreach (string s in states)
             {
-                Image dummy = GetImage(string.Format(source, s));
-                if (dummy != null)
-                    return dummy;
+                Image image = GetImage(string.Format(source, s));
+                if (image != null)
+                    return image;
             }
             return null;
         }

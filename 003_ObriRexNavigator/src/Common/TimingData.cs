@@ -91,8 +91,7 @@ namespace ObriRex.Navigator.Common {
         }
         else {
           // Send update
-          TimingEventArgs args = new TimingEventArgs(Duration, currentTick - FirstTick, TimedObject, false);
-          InvokeHandler(args);
+          InvokeHandler(new TimingEventArgs(Duration, currentTick - FirstTick, TimedObject, false));
           // The recent tick advances only after the handler has been queued or run, and
           // NextEstimatedTick builds on it.
           m_recentTick = currentTick;
@@ -104,22 +103,18 @@ namespace ObriRex.Navigator.Common {
     /// Gets the elapsed progress since the start of the animation.
     /// </summary>
     public int GetElapsedTicks() {
-      int time = TimingManager.TickCount;
-
       // Int subtraction keeps this right when the tick counter wraps, as long as the animation is
       // shorter than the wrap span.
-      return time - FirstTick;
+      return TimingManager.TickCount - FirstTick;
     }
 
     public float GetProgress() {
       if (!Active)
         return 1f;
 
-      int timeSinceFirst = GetElapsedTicks();
-
       // A zero duration gives infinity or NaN here. Infinity is clamped to 1, while NaN fails both
       // checks and is returned unchanged. Halfway through a 200-tick animation the result is 0.5.
-      float prog = ((float)timeSinceFirst / (float)Duration);
+      float prog = (float)GetElapsedTicks() / Duration;
       if (prog < 0)
         return 0;
       else if (prog > 1)
