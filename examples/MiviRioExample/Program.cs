@@ -46,7 +46,7 @@ static class Program
 
 	static void PadConfiguration(string work)
 	{
-		Console.WriteLine("M1 pad configuration");
+		Console.WriteLine("Pad configuration");
 		slhPadKonfig pads = new slhPadKonfig();
 		object file = Path.Combine(work, "PadKonfig.ini");
 		Console.WriteLine("  Open_PadKonfig: {0} pads, file {1}", pads.Open_PadKonfig(ref file), file);
@@ -105,7 +105,7 @@ static class Program
 
 	static void Timer()
 	{
-		Console.WriteLine("M2 timer");
+		Console.WriteLine("Timer");
 		slhTimer timer = new slhTimer();
 		int first = 0, second = 0;
 		__slhTimer_ThatTimeEventHandler firstHandler = () => Interlocked.Increment(ref first);
@@ -148,7 +148,7 @@ static class Program
 
 	static void FileHelpers(string work)
 	{
-		Console.WriteLine("M3 file helpers");
+		Console.WriteLine("File helpers");
 		slhFileSystem files = new slhFileSystem();
 		string blue = MakeImage(work, "blue.png", Color.Blue), red = MakeImage(work, "red.png", Color.Red);
 		int blueHandle = files.GetImageFileHandle(blue), redHandle = files.GetImageFileHandle(red);
@@ -169,7 +169,7 @@ static class Program
 
 	static void ClipboardFile(string work)
 	{
-		Console.WriteLine("M4 clipboard");
+		Console.WriteLine("Clipboard");
 		slhClipboard clipboard = new slhClipboard();
 		foreach (string name in new string[] { "blue.png", "red.png" })
 		{
@@ -181,7 +181,7 @@ static class Program
 
 	static void BrowserHelper(string work)
 	{
-		Console.WriteLine("M5 browser helper (Mono loses the strings the Set calls send)");
+		Console.WriteLine("Browser helper (Mono loses the strings the Set calls send)");
 		slhIEHelper helper = new slhIEHelper();
 		string program = "viewer", folder = work, close = "always", archive = "pads.zip", url = "/sign";
 		helper.SetExternProgram(ref program);
@@ -222,7 +222,7 @@ static class Program
 
 	static void Subclassing()
 	{
-		Console.WriteLine("M6 window subclassing (Mono loses the slhISubclass that AttachMessage and DetachMessage send)");
+		Console.WriteLine("Window subclassing (Mono loses the slhISubclass that AttachMessage and DetachMessage send)");
 		slhGSubclass subclass = new slhGSubclass();
 		MoveWatcher watcher = new MoveWatcher(subclass);
 		slhISubclass iwp = watcher;
@@ -243,7 +243,7 @@ static class Program
 
 	static void ScriptSafety()
 	{
-		Console.WriteLine("M7 script safety");
+		Console.WriteLine("Script safety");
 		IObjectSafety[] objects = { new slhXMLClass(), new slhPadKonfigClass(), new slhFileSystemClass(), new slhClipboardClass(), new slhIEHelperClass() };
 		foreach (IObjectSafety safety in objects)
 		{

@@ -47,7 +47,7 @@ static class Program
 		TabletServer pen = TabletServer.Register();
 		Tablet tablet = new TabletClass();
 
-		Console.WriteLine("T1 tablet and contexts");
+		Console.WriteLine("Tablet and contexts");
 		bool connected = true, unavailableIsError = true;
 		short granularity = 2;
 		int hWnd = 0x1234;
@@ -75,7 +75,7 @@ static class Program
 		short bytes = 4;
 		Console.WriteLine("  GetExtensionData {0}: {1} bytes", bytes, ((byte[])tablet.GetExtensionData(ref bytes)).Length);
 
-		Console.WriteLine("T2 pen events");
+		Console.WriteLine("Pen events");
 		int received = 0;
 		__Tablet_PacketArrivalEventHandler packets = (ref int ContextHandle, ref int Cursor, ref int X, ref int Y, ref int Z, ref int Buttons, ref int NormalPressure, ref int TangentPressure, ref int Azimuth, ref int Altitude, ref int Twist, ref int Pitch, ref int Roll, ref int Yaw, ref int PacketSerial, ref int PacketTime) =>
 		{
@@ -90,7 +90,7 @@ static class Program
 		ComEvents.Add(tablet, "PacketArrival", packets);
 		ComEvents.Add(tablet, "ProximityChange", proximity);
 
-		Console.WriteLine("T3 callbacks (Mono loses the ITablet that AddCallback sends)");
+		Console.WriteLine("Callbacks (Mono loses the ITablet that AddCallback sends)");
 		ITablet callback = new PenCallback();
 		int callbackNumber = 0;
 		Try("AddCallback", () => callbackNumber = tablet.AddCallback(ref callback));
